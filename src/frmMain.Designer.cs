@@ -245,7 +245,7 @@ namespace FlexUserMonitor
                         lblLeftFreq0.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[0])
                             {
                                 lblLeftSlice0.BackColor = Color.Red;
                             }
@@ -266,7 +266,7 @@ namespace FlexUserMonitor
                         lblLeftFreq1.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[1])
+                            if (ClientXmitAllowed[0])
                             {
                                 lblLeftSlice1.BackColor = Color.Red;
                             }
@@ -287,7 +287,7 @@ namespace FlexUserMonitor
                         lblLeftFreq2.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[0])
                             {
                                 lblLeftSlice2.BackColor = Color.Red;
                             }
@@ -308,7 +308,7 @@ namespace FlexUserMonitor
                         lblLeftFreq3.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[0])
                             {
                                 lblLeftSlice3.BackColor = Color.Red;
                             }
@@ -329,7 +329,7 @@ namespace FlexUserMonitor
                         lblLeftFreq4.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[0])
                             {
                                 lblLeftSlice4.BackColor = Color.Red;
                             }
@@ -350,7 +350,7 @@ namespace FlexUserMonitor
                         lblLeftFreq5.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[0])
                             {
                                 lblLeftSlice5.BackColor = Color.Red;
                             }
@@ -371,7 +371,7 @@ namespace FlexUserMonitor
                         lblLeftFreq6.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[0])
                             {
                                 lblLeftSlice6.BackColor = Color.Red;
                             }
@@ -392,7 +392,7 @@ namespace FlexUserMonitor
                         lblLeftFreq7.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[0])
                             {
                                 lblLeftSlice7.BackColor = Color.Red;
                             }
@@ -422,7 +422,7 @@ namespace FlexUserMonitor
                         lblRightFreq0.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[1])
                             {
                                 lblRightSlice0.BackColor = Color.Red;
                             }
@@ -443,7 +443,7 @@ namespace FlexUserMonitor
                         lblRightFreq1.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[1])
                             {
                                 lblRightSlice1.BackColor = Color.Red;
                             }
@@ -464,7 +464,7 @@ namespace FlexUserMonitor
                         lblRightFreq2.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[1])
                             {
                                 lblRightSlice2.BackColor = Color.Red;
                             }
@@ -485,7 +485,7 @@ namespace FlexUserMonitor
                         lblRightFreq3.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[1])
                             {
                                 lblRightSlice3.BackColor = Color.Red;
                             }
@@ -506,7 +506,7 @@ namespace FlexUserMonitor
                         lblRightFreq4.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[1])
                             {
                                 lblRightSlice4.BackColor = Color.Red;
                             }
@@ -527,7 +527,7 @@ namespace FlexUserMonitor
                         lblRightFreq5.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[1])
                             {
                                 lblRightSlice5.BackColor = Color.Red;
                             }
@@ -548,7 +548,7 @@ namespace FlexUserMonitor
                         lblRightFreq6.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[1])
                             {
                                 lblRightSlice6.BackColor = Color.Red;
                             }
@@ -569,7 +569,7 @@ namespace FlexUserMonitor
                         lblRightFreq7.Text = slice.ToString().Substring(3);
                         if (slice.IsTransmitSlice)
                         {
-                            if (stationXmitAllowed[slice.Index])
+                            if (ClientXmitAllowed[1])
                             {
                                 lblRightSlice7.BackColor = Color.Red;
                             }
@@ -1020,9 +1020,9 @@ namespace FlexUserMonitor
 
         private void Radio_PATempDataReady(float data)
         {
+            PATemp = data;
             if (DispDegF)
             {
-                PATemp = data;
                 lblTemp.Text = String.Format("{0, 0:.00° F}", data * 1.8f + 32);
             }
             else
@@ -1057,7 +1057,7 @@ namespace FlexUserMonitor
 
         private void btnConnect_Click(object sender, EventArgs e)
         {
-            FlexUserMonKey.SetValue("Radio_Serial_number", txtSerialNum.Text.Trim().ToUpper());
+            FlexUserMonKey.SetValue("Radio_Serial_Number", txtSerialNum.Text.Trim().ToUpper());
             Application.Exit();
             Process.Start("FlexUserMonitor.exe");
         }
@@ -1213,7 +1213,7 @@ namespace FlexUserMonitor
                             }
                             xmitLoc = s.ToLower().IndexOf("xmit=") + 5;
                             commaLoc = s.IndexOf(',', xmitLoc);
-                            if (semiLoc >= 0 && semiLoc < commaLoc) commaLoc = semiLoc;
+                            if (semiLoc >= 0 && (commaLoc < 0 || semiLoc < commaLoc)) commaLoc = semiLoc;
 
                             if (xmitLoc >= 5 && (semiLoc < 0 || semiLoc > xmitLoc))
                             {
@@ -1249,7 +1249,7 @@ namespace FlexUserMonitor
                             if (equalLoc >= 5 && (semiLoc < 0 || semiLoc > equalLoc))
                             {
                                 commaLoc = s.IndexOf(',', equalLoc);
-                                if (semiLoc >= 0 && semiLoc < commaLoc) commaLoc = semiLoc;
+                                if (semiLoc >= 0 && (commaLoc < 0 || semiLoc < commaLoc)) commaLoc = semiLoc;
 
                                 if (commaLoc >= 0)
                                 {
@@ -1463,7 +1463,7 @@ namespace FlexUserMonitor
 
         private void btnLog_Click(object sender, EventArgs e)
         {
-            Process.Start("notepad", LogFile);
+            Process.Start("notepad", "\"" + LogFile + "\"");
         }
 
         private void btnReboot_Click(object sender, EventArgs e)
@@ -1495,7 +1495,7 @@ namespace FlexUserMonitor
         private void btnOpenAllowed_Click(object sender, EventArgs e)
         {
             btnRefreshAllowed.BackColor = Color.Red;
-            Process.Start("notepad", AllowedStationsPath + AllowedStationsFile);
+            Process.Start("notepad", "\"" + AllowedStationsPath + AllowedStationsFile + "\"");
         }
 
         private void btnRefreshAllowed_Click(object sender, EventArgs e)
