@@ -45,47 +45,30 @@ namespace Flex.Smoothlake.FlexLib
             }
         }
 
-        // S|index|handle|letter|MHz|rx ant|tx ant|tx 1 or 0
+        // S|index|handle|letter|MHz|rx ant|tx ant|tx 1 or 0; each property that changed is told once all are set.
         internal void Status(string[] f, bool notify)
         {
-            if (ClientHandle != uint.Parse(f[2]))
+            string[] names = { "ClientHandle", "Letter", "Freq", "RXAnt", "TXAnt", "IsTransmitSlice" };
+            string[] before = Values();
+            ClientHandle = uint.Parse(f[2]);
+            Letter = f[3];
+            freq = double.Parse(f[4], CultureInfo.InvariantCulture);
+            RXAnt = f[5];
+            TXAnt = f[6];
+            isTransmitSlice = f[7] == "1";
+            string[] after = Values();
+            for (int i = 0; i < names.Length; i++)
             {
-                ClientHandle = uint.Parse(f[2]);
-                Changed("ClientHandle", notify);
-            }
-            if (Letter != f[3])
-            {
-                Letter = f[3];
-                Changed("Letter", notify);
-            }
-            if (freq != double.Parse(f[4], CultureInfo.InvariantCulture))
-            {
-                freq = double.Parse(f[4], CultureInfo.InvariantCulture);
-                Changed("Freq", notify);
-            }
-            if (RXAnt != f[5])
-            {
-                RXAnt = f[5];
-                Changed("RXAnt", notify);
-            }
-            if (TXAnt != f[6])
-            {
-                TXAnt = f[6];
-                Changed("TXAnt", notify);
-            }
-            if (isTransmitSlice != (f[7] == "1"))
-            {
-                isTransmitSlice = f[7] == "1";
-                Changed("IsTransmitSlice", notify);
+                if (notify && before[i] != after[i])
+                {
+                    OnPropertyChanged(names[i]);
+                }
             }
         }
 
-        private void Changed(string name, bool notify)
+        private string[] Values()
         {
-            if (notify)
-            {
-                OnPropertyChanged(name);
-            }
+            return new string[] { ClientHandle.ToString(), Letter, ToString(), RXAnt, TXAnt, isTransmitSlice.ToString() };
         }
 
         private void OnPropertyChanged(string name)
