@@ -47,7 +47,7 @@ namespace Flex.Smoothlake.FlexLib
             Start(() => Listen(socket));
         }
 
-        private static void Start(ThreadStart work)
+        internal static void Start(ThreadStart work)
         {
             Thread thread = new Thread(work);
             thread.IsBackground = true;

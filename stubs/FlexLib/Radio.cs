@@ -8,7 +8,6 @@ using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 
 namespace Flex.Smoothlake.FlexLib
 {
@@ -85,9 +84,7 @@ namespace Flex.Smoothlake.FlexLib
             }
             writer = new StreamWriter(tcp.GetStream());
             writer.AutoFlush = true;
-            Thread reader = new Thread(() => Read(new StreamReader(tcp.GetStream())));
-            reader.IsBackground = true;
-            reader.Start();
+            API.Start(() => Read(new StreamReader(tcp.GetStream())));
             SendCommand("client program " + (program ?? API.ProgramName));
             return true;
         }
