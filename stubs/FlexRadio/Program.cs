@@ -181,7 +181,7 @@ namespace FlexRadio
                 {
                     Leave(w[1]);
                 }
-                else if (w.Length == 7 && w[0] == "slice" && int.TryParse(w[1], out index) && index >= 0 && index < 8 && uint.TryParse(w[2], out handle) && clients.ContainsKey(w[2]) && double.TryParse(w[3], NumberStyles.Float, CultureInfo.InvariantCulture, out number) && (w[6] == "1" || w[6] == "0"))
+                else if (w.Length == 7 && w[0] == "slice" && int.TryParse(w[1], out index) && index >= 0 && index < 8 && clients.ContainsKey(w[2]) && double.TryParse(w[3], NumberStyles.Float, CultureInfo.InvariantCulture, out number) && (w[6] == "1" || w[6] == "0"))
                 {
                     slices[index] = new string[] { w[1], w[2], ((char)('A' + index)).ToString(), number.ToString("0.000000", CultureInfo.InvariantCulture), w[4], w[5], w[6] };
                     Send("S|" + string.Join("|", slices[index]));
