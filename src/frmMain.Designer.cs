@@ -139,7 +139,7 @@ namespace FlexUserMonitor
         private void API_RadioAdded(Radio radio)
         {
             lstRadios.Items.Add(radio.Nickname.ToString() + " - " + radio.Serial);
-            if (radioSerNum == radio.Serial || radioSerNum == "ANY")
+            if (radioSerNum == radio.Serial || (radioSerNum == "ANY" && (_thisRadio == null || lblSerial.Text == "")))
             {
                 _thisRadio = radio;
             }
@@ -181,7 +181,7 @@ namespace FlexUserMonitor
             {
                 if (_thisRadio.Versions != null)
                 {
-                    int startIndex = _thisRadio.Versions.IndexOf("SmartSDR-mb=") + 13;
+                    int startIndex = _thisRadio.Versions.IndexOf("SmartSDR-mb=") + 12;
                     int endIndex = _thisRadio.Versions.IndexOf("#", startIndex);
                     lblVersion.Text = _thisRadio.Versions.Substring(startIndex, endIndex - startIndex);
                 }
@@ -226,6 +226,7 @@ namespace FlexUserMonitor
                 return;
             }
 
+            slice.PropertyChanged -= new PropertyChangedEventHandler(Slice_PropertyChanged);
             slice.PropertyChanged += new PropertyChangedEventHandler(Slice_PropertyChanged);
 
             sliceClient[slice.Index] = slice.ClientHandle.ToString();
@@ -961,7 +962,7 @@ namespace FlexUserMonitor
 
             for (int i = 0; i < _thisRadio.SliceList.Count; i++)
             {
-                Radio_SliceAdded(_thisRadio.FindSliceByIndex(i));
+                Radio_SliceAdded(_thisRadio.SliceList[i]);
             }
         }
 
@@ -1209,7 +1210,9 @@ namespace FlexUserMonitor
                             else
                             {
                                 stationAllowed[numAllowedStations] = s.Trim();
-                                return;
+                                stationXmitAllowed[numAllowedStations] = true;
+                                numAllowedStations++;
+                                continue;
                             }
                             xmitLoc = s.ToLower().IndexOf("xmit=") + 5;
                             commaLoc = s.IndexOf(',', xmitLoc);
@@ -1468,6 +1471,7 @@ namespace FlexUserMonitor
 
         private void btnReboot_Click(object sender, EventArgs e)
         {
+            if (_thisRadio == null) return;
             if (Client[0] != null)
             {
                 Write_Log_File(groupBox1.Text + " disconnected - administrator reboot");
@@ -1506,9 +1510,11 @@ namespace FlexUserMonitor
             {
                 stationAllowed[i] = "";
                 stationXmitAllowed[i] = false;
+                stationCall[i] = "";
             }
             numAllowedStations = 0;
             Get_Allowed_Stations_File();
+            if (_thisRadio == null) return;
             for (int i = 0; i < _thisRadio.GuiClients.Count; i++)
             {
                 Radio_GUIClientUpdated(_thisRadio.GuiClients[i]);

@@ -70,7 +70,7 @@ namespace Flex.Smoothlake.FlexLib
             }
         }
 
-        // An announcement: serial|nickname|model|callsign|ip|port
+        // An announcement: serial|nickname|model|callsign|ip|port. What a discovery that was started afresh heard is dropped.
         private static void Listen(UdpClient socket)
         {
             IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
@@ -81,7 +81,13 @@ namespace Flex.Smoothlake.FlexLib
                     string[] fields = Encoding.UTF8.GetString(socket.Receive(ref from)).Split('|');
                     if (fields.Length == 6)
                     {
-                        Dispatch(state => Heard(fields));
+                        Dispatch(state =>
+                        {
+                            if (socket == udp)
+                            {
+                                Heard(fields);
+                            }
+                        });
                     }
                 }
             }

@@ -16,7 +16,7 @@ namespace FlexRadio
     class Program
     {
         private const string Usage = "usage: station HANDLE NAME PROGRAM | leave HANDLE | slice INDEX HANDLE MHZ RXANT TXANT 1|0 | remove INDEX | ptt HANDLE | ptt off | volts V | temp C";
-        private const string Versions = "SmartSDR-mb=v1.0.0.1#";
+        private const string Versions = "SmartSDR-mb=1.0.0.1#";
 
         private static object sync = new object();
         private static List<StreamWriter> connections = new List<StreamWriter>();

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -179,6 +180,11 @@ namespace FlexUserMonitor.Tests
         [Test]
         public void Reboot_DisconnectsBothRebootsAndRestarts()
         {
+            Open();
+            Find<Button>("btnReboot").PerformClick();
+            Assert.IsTrue(Find<Button>("btnReboot").Enabled);
+            form.Close();
+
             StandInRadio radio = Connected(true);
             Button reboot = Find<Button>("btnReboot");
             Button connect = Find<Button>("btnConnect");
@@ -201,7 +207,11 @@ namespace FlexUserMonitor.Tests
             StandInRadio second = Radio("2222-2222-2222-2222", "Attic");
             Open();
             ListBox list = Find<ListBox>("lstRadios");
-            WaitFor(() => list.Items.Count == 3 && first.Count("command: client program FENVALIN FlexUserMonitor") == 1);
+            WaitFor(() => list.Items.Count == 3 && first.Count("command: client program FENVALIN FlexUserMonitor") + second.Count("command: client program FENVALIN FlexUserMonitor") == 1);
+            Thread.Sleep(500);
+            int firstConnects = first.Count("command: client program FENVALIN FlexUserMonitor");
+            Assert.AreEqual(1, firstConnects + second.Count("command: client program FENVALIN FlexUserMonitor"));
+            Assert.AreEqual(firstConnects == 1 ? first.Serial : second.Serial, Text("lblSerial"));
             list.SelectedItem = "Attic - 2222-2222-2222-2222";
             Assert.AreEqual("2222-2222-2222-2222", Text("txtSerialNum"));
             Raise("lblSerial", "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
@@ -213,8 +223,8 @@ namespace FlexUserMonitor.Tests
             WaitFor(() => Written("restarted") == "started\n");
 
             Open();
-            WaitFor(() => Text("lblSerial") == "2222-2222-2222-2222" && second.Count("command: client program FENVALIN FlexUserMonitor") == 2);
-            Assert.AreEqual(1, first.Count("command: client program FENVALIN FlexUserMonitor"));
+            WaitFor(() => Text("lblSerial") == "2222-2222-2222-2222" && second.Count("command: client program FENVALIN FlexUserMonitor") == 2 - firstConnects);
+            Assert.AreEqual(firstConnects, first.Count("command: client program FENVALIN FlexUserMonitor"));
         }
 
         [Test]
@@ -247,6 +257,10 @@ namespace FlexUserMonitor.Tests
         public void SecurityFile_OpensAndRefreshRechecksTheStations()
         {
             File.WriteAllText(Folder + "AllowedStations.txt", "STN1, xmit=yes\nSTN2, xmit=yes\n");
+            Open();
+            Find<Button>("btnRefreshAllowed").PerformClick();
+            form.Close();
+
             StandInRadio radio = Connected(true);
             radio.Type("slice 0 11 14.074 ANT1 ANT1 1");
             WaitFor(() => Find<Label>("lblLeftSlice0").BackColor == Color.Red);
@@ -290,7 +304,7 @@ namespace FlexUserMonitor.Tests
         [Test]
         public void AllowedStationsFile_CommentsSemicolonsXmitAndCall()
         {
-            File.WriteAllText(Folder + "AllowedStations.txt", "; STN9, xmit=yes\nSTN1, xmit=no, call=W1AW ; the club\nSTN2 ; xmit=no\nSTN3, call=K3CC, xmit=no\nSTN4, xmit=yes ; not now\n");
+            File.WriteAllText(Folder + "AllowedStations.txt", "; STN9, xmit=yes\nSTN5\nSTN1, xmit=no, call=W1AW ; the club\nSTN2 ; xmit=no\nSTN3, call=K3CC, xmit=no\nSTN4, xmit=yes ; not now\n");
             StandInRadio radio = Connected(false);
             radio.Type("station 1 STN1 Prog");
             radio.Type("station 9 STN9 Prog");
@@ -308,6 +322,10 @@ namespace FlexUserMonitor.Tests
             radio.Type("station 4 STN4 Prog");
             WaitFor(() => Text("groupBox2") == "STN4    ");
             Assert.AreEqual("Xmit Allowed", Text("lblTX2Allowed"));
+            radio.Type("leave 2");
+            radio.Type("station 5 STN5 Prog");
+            WaitFor(() => Text("groupBox1") == "STN5    ");
+            Assert.AreEqual("Xmit Allowed", Text("lblTX1Allowed"));
         }
 
         [Test]
