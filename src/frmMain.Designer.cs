@@ -138,7 +138,7 @@ namespace FlexUserMonitor
 
         private void API_RadioAdded(Radio radio)
         {
-            lstRadios.Items.Add(radio.Nickname.ToString() + " - " + radio.Serial);
+            lstRadios.Items.Add(radio.Nickname + " - " + radio.Serial);
             if (radioSerNum == radio.Serial || (radioSerNum == "ANY" && (_thisRadio == null || lblSerial.Text == "")))
             {
                 _thisRadio = radio;
@@ -590,7 +590,7 @@ namespace FlexUserMonitor
 
         private void Slice_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            int IX = (int.Parse(sender.ToString().Substring(0, 1)));
+            int IX = int.Parse(sender.ToString().Substring(0, 1));
             txtMsg.Text = txtMsg.Text + e.PropertyName + NL;
             txtMsg.Text = txtMsg.Text + sender.ToString() + NL;
 
